@@ -1,0 +1,4 @@
+public class GameConfig {
+    public static GameConfig instance = new GameConfig();
+    public int Language;
+}

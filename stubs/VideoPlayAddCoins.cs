@@ -1,0 +1,7 @@
+// Stand-in for the video ad player, an ad service: it plays no ad and credits no coins.
+public class VideoPlayAddCoins : UnityEngine.MonoBehaviour {
+    public void PlayVideo(int id)
+    {
+        System.Console.WriteLine("video " + id);
+    }
+}
