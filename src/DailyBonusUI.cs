@@ -24,6 +24,7 @@ public class DailyBonusUI : MonoBehaviour {
                 itemList[i].SetItem(i + 1, listPrize[i], i < bonus);
             }
         }
+        CollectButton.enabled = true;
         gameObject.SetActive(true);
     }
     public void StartHide()

@@ -28,7 +28,7 @@ public class MonoBehaviour {
 
     public static T FindObjectOfType<T>() where T : MonoBehaviour
     {
-        return (T)all.Find(c => c is T && c.gameObject.activeSelf);
+        return (T)all.Find(c => c is T);
     }
 }
 

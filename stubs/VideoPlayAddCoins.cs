@@ -1,4 +1,4 @@
-// Stand-in for the video ad player, an ad service: it plays no ad and credits no coins.
+// Stand-in for the video ad service: it plays no ad and credits no coins.
 public class VideoPlayAddCoins : UnityEngine.MonoBehaviour {
     public void PlayVideo(int id)
     {
