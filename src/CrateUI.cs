@@ -15,7 +15,7 @@ public class CrateUI : MonoBehaviour {
         currNumCoin = numCoin;
         GameData.instance.CheckInternet(viewVideoButton);
 
-        labelNumCoin.text = "+ " + numCoin + "";
+        labelNumCoin.text = "+ " + numCoin;
         labelDescCoin.text = string.Format(MultiLanguage.INGAME_CONTENT_CRATE[GameConfig.instance.Language], currNumCoin);
         labelTitle.text = MultiLanguage.CRATE_TITLE[GameConfig.instance.Language];
         labelDoubleup.text = MultiLanguage.CRATE_DOUBLEUP[GameConfig.instance.Language];
